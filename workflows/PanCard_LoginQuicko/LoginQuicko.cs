@@ -1,0 +1,6 @@
+namespace PanCard
+{
+    public class LoginQuicko : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace PanCard
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}

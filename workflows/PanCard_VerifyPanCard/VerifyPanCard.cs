@@ -1,0 +1,6 @@
+namespace PanCard
+{
+    public class VerifyPanCard : System.Activities.Activity
+    {
+    }
+}
